@@ -1,0 +1,9 @@
+using System.Windows;
+
+
+namespace FirmUpdater_WPF
+{
+    public partial class App : System.Windows.Application
+    {
+    }
+}

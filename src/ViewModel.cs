@@ -1,0 +1,29 @@
+using System;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace FirmUpdater_WPF
+{
+    internal class ViewModel : INotifyPropertyChanged, IDisposable
+    {
+        #region INotifyPropaertyChanged member
+
+        public event PropertyChangedEventHandler PropertyChanged;
+        /// <summary>
+        /// CallerMemberName supplies the calling property's name, so setters can call this without
+        /// arguments.
+        /// </summary>
+        protected virtual void OnPropertyChanged([CallerMemberName] string propertyName = null)
+        {
+            // The null-conditional call reads the handler once and does nothing when there are no
+            // subscribers.
+            this.PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propertyName));
+        }
+
+        #endregion
+
+        public void Dispose()
+        {
+        }
+    }
+}
