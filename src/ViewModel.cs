@@ -22,6 +22,49 @@ namespace FirmUpdater_WPF
 
         #endregion
 
+        private string machine_id;
+        private string machine_version;
+        private string status;
+
+        public string MachineID
+        {
+            get
+            {
+                return this.machine_id;
+            }
+            set
+            {
+                this.machine_id = value;
+                this.OnPropertyChanged();
+            }
+        }
+
+        public string MachineVersion
+        {
+            get
+            {
+                return this.machine_version;
+            }
+            set
+            {
+                this.machine_version = value;
+                this.OnPropertyChanged();
+            }
+        }
+
+        public string Status
+        {
+            get
+            {
+                return this.status;
+            }
+            set
+            {
+                this.status = value;
+                this.OnPropertyChanged();
+            }
+        }
+
         public void Dispose()
         {
         }
